@@ -1728,6 +1728,11 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                 for( j=0 ; j<8 ; j++ )
                     Level_arr[i].Items.Add(Level_str[j]);
             }
+
+            // Refilling the lists drops their selections; select again, which copies to every
+            // enabled row.
+            All_Slot_Gain_cmb.SelectedIndex=0;
+            All_Slot_Level_cmb.SelectedIndex=7;
         }
         /// <summary>
         /// Starts averaging on every checked slot and records the started ones in slot_arr and
