@@ -2,7 +2,7 @@
 STUB = stubs/libpac_i8014W.so
 RUN = LD_LIBRARY_PATH=$(CURDIR)/stubs
 
-.PHONY: all test average
+.PHONY: all test average example
 
 all: $(STUB)
 	dotnet build pac8014W.sln
@@ -15,3 +15,6 @@ test: all
 
 average: all
 	$(RUN) mono 002_i8014WReadAIAverageAllSlotCsharp/bin/Debug/net48/i8014WReadAIAverageAllSlotCsharp.exe
+
+example: all
+	$(RUN) mono 003_pac8014WNet/example/bin/Debug/net48/example.exe

@@ -408,11 +408,9 @@ namespace pac8014WNet
         /// </summary>
         private static string AscArr2Str(byte[] b)
         {
-            // Decodes each byte as ASCII and re-encodes it as UTF-16, so the count passed here is
-            // a count of bytes, not of characters. With a 32-byte buffer this yields the first 16
-            // characters, and any NUL bytes the native call did not fill are kept in the string
-            // rather than trimmed.
-            return Encoding.Unicode.GetString(Encoding.Convert(Encoding.ASCII, Encoding.Unicode, b), 0, b.Length);
+            // Decodes each byte as ASCII and re-encodes it as UTF-16, then keeps the text before
+            // the first NUL, which ends what the native call wrote.
+            return Encoding.Unicode.GetString(Encoding.Convert(Encoding.ASCII, Encoding.Unicode, b)).Split('\0')[0];
         }
         /// <summary>
         /// Convert the binary data to the string format
@@ -483,8 +481,8 @@ namespace pac8014WNet
         /// <param name="hVal">The raw data of the analog inputs. The A/D data is between 0 and 0xFFFF for 16-bit A/D converter. The A/D converter sets the raw data as a two’s complement integer employ Bi-directional input type when user implements Start_Average_INT().</param>
         public static short ReadAllAIHex_Average_INT(short slot, short[] hVal)
         {
-            // hVal receives one value per channel with no length passed, so it needs at least four
-            // elements, one for each input channel of the card.
+            // hVal receives one value per channel with no length passed, so it needs an element
+            // for each of the card's 8 or 16 input channels; 16 fits either.
             return LANNOTRA.pac_i8014W_ReadAllAIHex_Average_INT(slot, hVal);
 
         }
@@ -496,7 +494,7 @@ namespace pac8014WNet
         /// <param name="fVal">The float representation. Returns the A/D setting in units of engineering such as V (for voltage) or mA(for current).</param>
         public static short ReadAllAI_Average_INT(short slot, float[] fVal)
         {
-            // fVal, like hVal above, gets one value per channel and must hold at least four
+            // fVal, like hVal above, gets one value per channel and must hold the card's 8 or 16
             // elements.
             return LANNOTRA.pac_i8014W_ReadAllAI_Average_INT(slot, fVal);
         }
