@@ -2,7 +2,7 @@
 STUB = stubs/libpac_i8014W.so
 RUN = LD_LIBRARY_PATH=$(CURDIR)/stubs
 
-.PHONY: all test average example
+.PHONY: all test average example magicscan
 
 all: $(STUB)
 	dotnet build pac8014W.sln
@@ -18,3 +18,6 @@ average: all
 
 example: all
 	$(RUN) mono 003_pac8014WNet/example/bin/Debug/net48/example.exe
+
+magicscan: all
+	$(RUN) mono 001_i8014WMagicScanNonBlockCsharp/bin/Debug/net48/i8014WMagicScanNonBlockCsharp.exe
