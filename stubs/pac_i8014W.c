@@ -444,11 +444,18 @@ void pac_i8014W_ClearInt(short slot)
 
 static const int avg_size[8] = {1, 2, 4, 8, 16, 32, 64, 256};
 
+/* Averaging checks: slot, then card. */
+static short avg_check(int slot)
+{
+    if (slot < 0 || slot > 7) return 0x1001;
+    return card(slot) ? NO_ERROR : 0x1000;
+}
+
 short pac_i8014W_Start_Average_INT(short slot, short gain, float sample_rate, short Average_Level)
 {
     Slot *s;
-    if (slot < 0 || slot > 7) return 0x1001;
-    if (!card(slot)) return 0x1000;
+    short ret = avg_check(slot);
+    if (ret) return ret;
     s = &slots[slot];
     if (s->avg_on) return -100;
     if (gain < 0 || gain > 4) return 0x1002;
@@ -472,8 +479,8 @@ static short average(int slot, double mean[16])
     Slot *s;
     double v[16];
     long long due, n;
-    if (slot < 0 || slot > 7) return 0x1001;
-    if (!card(slot)) return 0x1000;
+    short ret = avg_check(slot);
+    if (ret) return ret;
     s = &slots[slot];
     pthread_mutex_lock(&lock);
     memset(mean, 0, 16 * sizeof(double));
@@ -501,24 +508,6 @@ static short average(int slot, double mean[16])
     return NO_ERROR;
 }
 
-short pac_i8014W_ReadAIHex_Average_INT(short slot, short ch, short *hval)
-{
-    double mean[16];
-    short ret = average(slot, mean);
-    if (ret == NO_ERROR && ch >= 0 && ch < channels(slot))
-        *hval = clamp(mean[ch]);
-    return ret;
-}
-
-short pac_i8014W_ReadAI_Average_INT(short slot, short ch, float *fval)
-{
-    double mean[16];
-    short ret = average(slot, mean);
-    if (ret == NO_ERROR && ch >= 0 && ch < channels(slot))
-        *fval = (float)(mean[ch] * full_scale[slots[slot].avg_gain] / 32768.0);
-    return ret;
-}
-
 short pac_i8014W_ReadAllAIHex_Average_INT(short slot, short *hVal)
 {
     double mean[16];
@@ -539,10 +528,28 @@ short pac_i8014W_ReadAllAI_Average_INT(short slot, float *fVal)
     return ret;
 }
 
+short pac_i8014W_ReadAIHex_Average_INT(short slot, short ch, short *hval)
+{
+    short all[16];
+    short ret = pac_i8014W_ReadAllAIHex_Average_INT(slot, all);
+    if (ret == NO_ERROR && ch >= 0 && ch < channels(slot))
+        *hval = all[ch];
+    return ret;
+}
+
+short pac_i8014W_ReadAI_Average_INT(short slot, short ch, float *fval)
+{
+    float all[16];
+    short ret = pac_i8014W_ReadAllAI_Average_INT(slot, all);
+    if (ret == NO_ERROR && ch >= 0 && ch < channels(slot))
+        *fval = all[ch];
+    return ret;
+}
+
 short pac_i8014W_Stop_Average_INT(short slot)
 {
-    if (slot < 0 || slot > 7) return 0x1001;
-    if (!card(slot)) return 0x1000;
-    slots[slot].avg_on = 0;
-    return NO_ERROR;
+    short ret = avg_check(slot);
+    if (ret == NO_ERROR)
+        slots[slot].avg_on = 0;
+    return ret;
 }
