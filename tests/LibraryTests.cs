@@ -164,21 +164,22 @@ public class LibraryTests : IDisposable
     {
         int calls = 0, slotSeen = -1;
         short countSeen = 0;
-        pac8014W.IsrFunction isr = delegate(int slot)
+
+        RealRate(1000, Ch01, Gain00);
+        // The handler is not kept by the caller: the library must hold it through a collection.
+        Assert.Equal(0, pac8014W.InstallMagicScanISR(0, delegate(int slot)
         {
             short[] hexData = new short[100];
             pac8014W.ReadFIFOInISR((short)slot, hexData, 100, ref countSeen);
             slotSeen = slot;
             pac8014W.ClearInt((short)slot);
             Interlocked.Increment(ref calls);
-        };
-
-        RealRate(1000, Ch01, Gain00);
-        Assert.Equal(0, pac8014W.InstallMagicScanISR(0, isr, 100));
+        }, 100));
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         pac8014W.StartMagicScan(0);
         SpinWait.SpinUntil(() => calls >= 2, 5000);
         Assert.Equal(0, pac8014W.UnInstallMagicScanISR(0));
-        GC.KeepAlive(isr);
 
         Assert.True(calls >= 2);
         Assert.Equal(0, slotSeen);

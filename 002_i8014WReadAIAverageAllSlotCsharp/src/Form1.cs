@@ -2030,8 +2030,6 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
             {
                 pac8014W.Stop_Average_INT(slot);
             }
-            
-            this.Close();
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 
 namespace pac8014WNet
@@ -366,6 +367,7 @@ namespace pac8014WNet
         /// </summary>
         /// <param name="slot">The slot number of PAC-8014-W is plugged</param>
         public delegate void IsrFunction(int slot);
+        private static Dictionary<short, IsrFunction> isrList = new Dictionary<short, IsrFunction>();
         /// <summary>
         /// Install a external interrupt handler, the handle will be called
         /// automatically when external interrupt occurs.
@@ -377,10 +379,10 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short InstallMagicScanISR(short slot, IsrFunction isr, short triggerLevel)
         {
-            // The delegate is marshalled into a native function pointer, but nothing here holds a
-            // reference to it. The caller must keep the delegate alive until UnInstallMagicScanISR
-            // returns, because if the garbage collector reclaims it, the next interrupt calls into
-            // freed memory.
+            // The delegate is marshalled into a native function pointer, so it is held for its slot
+            // until the next install there; else the garbage collector could reclaim it and the
+            // next interrupt would call into freed memory.
+            isrList[slot] = isr;
             return LANNOTRA.pac_i8014W_InstallMagicScanISR(slot, isr, triggerLevel);
         }
         /// <summary>
