@@ -64,7 +64,7 @@ namespace pac8014WNet
             // Every entry point below is loaded from pac_i8014W.dll the first time it is called.
             // If the DLL is missing, that first call throws DllNotFoundException rather than
             // returning an ErrorCode.
-            return LANNOTRA.pac_i8014W_GetLibVersion();
+            return NativeMethods.pac_i8014W_GetLibVersion();
         }
         /// <summary>
         /// Get Library built date
@@ -76,7 +76,7 @@ namespace pac8014WNet
             // what it may write. Shrinking the buffer lets the native side write past the end of
             // the managed array.
             byte[] libDate = new byte[32];
-            LANNOTRA.pac_i8014W_GetLibDate(libDate);
+            NativeMethods.pac_i8014W_GetLibDate(libDate);
             return AscArr2Str(libDate);
         }		
         /// <summary>
@@ -89,7 +89,7 @@ namespace pac8014WNet
         {
             // Returns a raw short. Compare it with the ErrorCode values, where 0 means success and
             // negative values are failures.
-            return LANNOTRA.pac_i8014W_Init(slot);
+            return NativeMethods.pac_i8014W_Init(slot);
         }
         /// <summary>
         /// Get the firmware major version
@@ -99,7 +99,7 @@ namespace pac8014WNet
         public static short FirmwareVer_L1(short slot)
         {
             // Failure is reported as 255, not as an ErrorCode value.
-            return LANNOTRA.pac_i8014W_GetFirmwareVer_L1(slot);
+            return NativeMethods.pac_i8014W_GetFirmwareVer_L1(slot);
         }
         /// <summary>
         /// Get the firmware minor version
@@ -108,7 +108,7 @@ namespace pac8014WNet
         /// <returns>The firmware minor version, 255 is fail</returns>
         public static short FirmwareVer_L2(short slot)
         {
-            return LANNOTRA.pac_i8014W_GetFirmwareVer_L2(slot);
+            return NativeMethods.pac_i8014W_GetFirmwareVer_L2(slot);
         }
         /// <summary>
         /// Get the jumper status of PAC-8014-W
@@ -118,7 +118,7 @@ namespace pac8014WNet
         /// <para>1:Single-end mode is enable</para></returns>
         public static short SingleEndJumper(short slot)
         {
-            return LANNOTRA.pac_i8014W_GetSingleEndJumper(slot);
+            return NativeMethods.pac_i8014W_GetSingleEndJumper(slot);
         }		
         /// <summary>
         /// Read the specified gain and offset of a/d converter from the module
@@ -131,7 +131,7 @@ namespace pac8014WNet
         {
             // Returns no status. If slot or gain is invalid, gainValue and offsetValue keep
             // whatever values the caller passed in.
-            LANNOTRA.pac_i8014W_ReadGainOffset(slot, gain, ref gainValue, ref offsetValue);
+            NativeMethods.pac_i8014W_ReadGainOffset(slot, gain, ref gainValue, ref offsetValue);
         }
         /// <summary>
         /// Read the specified gain and offset of current input from the module
@@ -146,7 +146,7 @@ namespace pac8014WNet
         {
             // Returns no status, so an invalid channel leaves the ref outputs as the caller set
             // them.
-            LANNOTRA.pac_i8014W_Read_mA_GainOffset(slot, ch, 
+            NativeMethods.pac_i8014W_Read_mA_GainOffset(slot, ch, 
                                                 ref gainValue, ref offsetValue);
         }
         /// <summary>
@@ -160,7 +160,7 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short ReadAIHex(short slot, short ch, short gain, ref short hVal)
         {
-            return LANNOTRA.pac_i8014W_ReadAIHex(slot, ch, gain, ref hVal);
+            return NativeMethods.pac_i8014W_ReadAIHex(slot, ch, gain, ref hVal);
         }
         /// <summary>
         /// Read the analog input of the specified channel
@@ -173,7 +173,7 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short ReadAI(short slot, short ch, short gain, ref float fVal)
         {
-            return LANNOTRA.pac_i8014W_ReadAI(slot, ch, gain, ref fVal);
+            return NativeMethods.pac_i8014W_ReadAI(slot, ch, gain, ref fVal);
         }
         /// <summary>
         /// Clear the FIFO of the PAC-8014-W
@@ -185,7 +185,7 @@ namespace pac8014WNet
         {
             // Clearing also resets the latched and overflow states. This means a FIFO_LATCHED or
             // FIFO_OVERFLOW condition can be cleared without calling UnLockFIFO first.
-            LANNOTRA.pac_i8014W_ClearFIFO(slot);
+            NativeMethods.pac_i8014W_ClearFIFO(slot);
         }
         /// <summary>
         /// Unlock the FIFO of the PAC-8014-W
@@ -193,7 +193,7 @@ namespace pac8014WNet
         /// <param name="slot">The slot number of PAC-8014-W is plugged</param>
         public static void UnLockFIFO(short slot)
         {
-            LANNOTRA.pac_i8014W_UnLockFIFO(slot);
+            NativeMethods.pac_i8014W_UnLockFIFO(slot);
         }
         /// <summary>
         /// Configure the A/D scan of PAC-8014-W
@@ -216,7 +216,7 @@ namespace pac8014WNet
             // All four of scanChCount, sampleRate, scanMode and triggerSource go straight to the
             // native call without checks here. This method returns nothing, so a bad configuration
             // only shows up later, in realSampleRate or in the return value of StartMagicScan.
-            LANNOTRA.pac_i8014W_ConfigMagicScan(slot, chArr, gainArr, scanChCount, 
+            NativeMethods.pac_i8014W_ConfigMagicScan(slot, chArr, gainArr, scanChCount, 
                                        sampleRate, scanMode,
                                        triggerSource, triggerState, 
                                        ref realSampleRate);
@@ -229,7 +229,7 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short StartMagicScan(short slot)
         {
-            return LANNOTRA.pac_i8014W_StartMagicScan(slot);
+            return NativeMethods.pac_i8014W_StartMagicScan(slot);
         }
         /// <summary>
         /// Stop the A/D scan of PAC-8014-W
@@ -239,7 +239,7 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short StopMagicScan(short slot)
         {
-            return LANNOTRA.pac_i8014W_StopMagicScan(slot);
+            return NativeMethods.pac_i8014W_StopMagicScan(slot);
         }		
         /// <summary>
         /// Set the FIFO limited level which triggers the interrupt
@@ -252,7 +252,7 @@ namespace pac8014WNet
         {
             // level is passed through without a range check. The documented range, 0 to 2047, is
             // half of the 4096-sample FIFO.
-            return LANNOTRA.pac_i8014W_Set_FIFO_Limit(slot, level);
+            return NativeMethods.pac_i8014W_Set_FIFO_Limit(slot, level);
         }
         /// <summary>
         /// Read the A/D data from FIFO
@@ -269,7 +269,7 @@ namespace pac8014WNet
             // hexData must have room for at least readCount elements. The native side writes into
             // the array by pointer, and dataCountFromFIFO reports how many it actually filled,
             // which may be fewer than readCount.
-            return LANNOTRA.pac_i8014W_ReadFIFO(slot, hexData, readCount, ref dataCountFromFIFO);
+            return NativeMethods.pac_i8014W_ReadFIFO(slot, hexData, readCount, ref dataCountFromFIFO);
         }
         /// <summary>
         /// Read the A/D data from FIFO in interrupt service routine
@@ -284,7 +284,7 @@ namespace pac8014WNet
         {
             // hexData must be large enough for the count that triggerLevel implies. The native
             // side gets no length for the array, only this level.
-            return LANNOTRA.pac_i8014W_ReadFIFO_InISR(slot, hexData, triggerLevel, ref dataCountFromFIFO);
+            return NativeMethods.pac_i8014W_ReadFIFO_InISR(slot, hexData, triggerLevel, ref dataCountFromFIFO);
         }
         /// <summary>
         /// Read the A/D data from FIFO in block mode
@@ -300,7 +300,7 @@ namespace pac8014WNet
             // readCount and dataCountFromFIFO are int here, unlike the short counts in ReadFIFO,
             // so a single block read can ask for more than 32767 samples. The array must still
             // hold readCount elements.
-            return LANNOTRA.pac_i8014W_ReadFIFO_BlockMode(slot, hexData, readCount, ref dataCountFromFIFO); 
+            return NativeMethods.pac_i8014W_ReadFIFO_BlockMode(slot, hexData, readCount, ref dataCountFromFIFO); 
         }
         /// <summary>
         /// Calibrate the A/D data to Hex which is a linear mapping result
@@ -316,7 +316,7 @@ namespace pac8014WNet
         {
             // The result goes only to calibratedAI. iGain must be the gain the sample was captured
             // with, or the correction applied will be the wrong one.
-            LANNOTRA.pac_i8014W_CalibrateDataHex(slot, iGain, dataFromFIFO, ref calibratedAI);
+            NativeMethods.pac_i8014W_CalibrateDataHex(slot, iGain, dataFromFIFO, ref calibratedAI);
         }
         /// <summary>
         /// Calibrate the A/D data to engineering unit in voltage input
@@ -328,7 +328,7 @@ namespace pac8014WNet
         public static void CalibrateData(short slot, short iGain, short dataFromFIFO, 
                                          ref float calibratedAI)
         {
-            LANNOTRA.pac_i8014W_CalibrateData(slot, iGain, dataFromFIFO, ref calibratedAI);
+            NativeMethods.pac_i8014W_CalibrateData(slot, iGain, dataFromFIFO, ref calibratedAI);
         }
         /// <summary>
         /// Calibrate the A/D data to Hex which is a linear mapping result
@@ -345,7 +345,7 @@ namespace pac8014WNet
         {
             // This path calibrates by channel, not by gain, because current-input correction is
             // read per channel, as in Read_mA_GainOffset.
-            LANNOTRA.pac_i8014W_Calibrate_CH_mA_Hex(slot, ch, dataFromFIFO, ref calibratedAI);
+            NativeMethods.pac_i8014W_Calibrate_CH_mA_Hex(slot, ch, dataFromFIFO, ref calibratedAI);
         }
         /// <summary>
         /// Calibrate the A/D data to engineering unit in current input
@@ -358,7 +358,7 @@ namespace pac8014WNet
                                          ref float calibratedAI)
 
         {
-            LANNOTRA.pac_i8014W_Calibrate_CH_mA(slot, ch, dataFromFIFO, ref calibratedAI);
+            NativeMethods.pac_i8014W_Calibrate_CH_mA(slot, ch, dataFromFIFO, ref calibratedAI);
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace pac8014WNet
             // until the next install there; else the garbage collector could reclaim it and the
             // next interrupt would call into freed memory.
             isrList[slot] = isr;
-            return LANNOTRA.pac_i8014W_InstallMagicScanISR(slot, isr, triggerLevel);
+            return NativeMethods.pac_i8014W_InstallMagicScanISR(slot, isr, triggerLevel);
         }
         /// <summary>
         /// Uninstall a external interrupt handler
@@ -393,7 +393,7 @@ namespace pac8014WNet
         /// <seealso cref="ErrorCode">ErrorCode</seealso>
         public static short UnInstallMagicScanISR(short slot)
         {
-            return LANNOTRA.pac_i8014W_UnInstallMagicScanISR(slot);
+            return NativeMethods.pac_i8014W_UnInstallMagicScanISR(slot);
         }
         /// <summary>
         /// Clear the interrupt of PAC-8014-W
@@ -403,7 +403,7 @@ namespace pac8014WNet
         {
             // Clears the card's interrupt so the next one can be raised, typically from inside the
             // handler after its FIFO read.
-            LANNOTRA.pac_i8014W_ClearInt(slot);
+            NativeMethods.pac_i8014W_ClearInt(slot);
         }
         /// <summary>
         /// Convert the ASCII data to the string format
@@ -439,7 +439,7 @@ namespace pac8014WNet
         {
             // Averaged readings from ReadAI_Average_INT and the other *_Average_INT reads depend
             // on this call having started first. Stop_Average_INT ends that mode.
-            return LANNOTRA.pac_i8014W_Start_Average_INT(slot, gain, sample_rate, Average_Level);
+            return NativeMethods.pac_i8014W_Start_Average_INT(slot, gain, sample_rate, Average_Level);
 
         }
 
@@ -451,7 +451,7 @@ namespace pac8014WNet
         /// <param name="hval">When ch parameter is 0, 1, 2, or 3, return the A/D setting by hexidecimal. </param>
         public static short ReadAIHex_Average_INT(short slot, short ch, ref short hval)
         {
-            return LANNOTRA.pac_i8014W_ReadAIHex_Average_INT(slot, ch, ref hval);
+            return NativeMethods.pac_i8014W_ReadAIHex_Average_INT(slot, ch, ref hval);
 
         }
 
@@ -463,7 +463,7 @@ namespace pac8014WNet
         /// <param name="fval">Returns the A/D setting in units of engineering such as V (for voltage) or mA (for current)</param>
         public static short ReadAI_Average_INT(short slot, short ch, ref float fval)
         {
-            return LANNOTRA.pac_i8014W_ReadAI_Average_INT(slot, ch, ref fval);
+            return NativeMethods.pac_i8014W_ReadAI_Average_INT(slot, ch, ref fval);
 
         }
 
@@ -473,7 +473,7 @@ namespace pac8014WNet
         /// <param name="slot">The slot.</param>
         public static short Stop_Average_INT(short slot)
         {
-            return LANNOTRA.pac_i8014W_Stop_Average_INT(slot);
+            return NativeMethods.pac_i8014W_Stop_Average_INT(slot);
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace pac8014WNet
         {
             // hVal receives one value per channel with no length passed, so it needs an element
             // for each of the card's 8 or 16 input channels; 16 fits either.
-            return LANNOTRA.pac_i8014W_ReadAllAIHex_Average_INT(slot, hVal);
+            return NativeMethods.pac_i8014W_ReadAllAIHex_Average_INT(slot, hVal);
 
         }
 
@@ -498,13 +498,13 @@ namespace pac8014WNet
         {
             // fVal, like hVal above, gets one value per channel and must hold the card's 8 or 16
             // elements.
-            return LANNOTRA.pac_i8014W_ReadAllAI_Average_INT(slot, fVal);
+            return NativeMethods.pac_i8014W_ReadAllAI_Average_INT(slot, fVal);
         }
         #endregion
         /// <summary>
         /// The class is to call pac_i8014w.dll
         /// </summary>
-        class LANNOTRA //call the APIs from dll
+        class NativeMethods //call the APIs from dll
         {
             /// <param name="slot">The slot of PAC-8014-W is plugged</param>
             /// <returns>0 is correct, otherwise is error code</returns>
