@@ -1763,7 +1763,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                         Chs_arr[slot] = 16;
 
                     // Start Average
-                    ret = pac8014W.Start_Average_INT(slot, (short)Gain_arr[slot].SelectedIndex, (float)float.Parse(Sample_Rate_arr[slot].Text.ToString()), (short)Level_arr[slot].SelectedIndex);
+                    ret = pac8014W.Start_Average_INT(slot, (short)Gain_arr[slot].SelectedIndex, float.Parse(Sample_Rate_arr[slot].Text), (short)Level_arr[slot].SelectedIndex);
                     // Return codes 0 and 1 both mean the start succeeded; they differ only in the
                     // module name listed. Any other code is reported and the slot is left out of
                     // the combo.
@@ -2019,7 +2019,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
             short interval;
 
             if( short.TryParse(Refresh_txt.Text, out interval) && interval > 0 )
-                Monitor_timer.Interval = (int)interval ;
+                Monitor_timer.Interval = interval ;
         }
         private void Form1_Closing(object sender, CancelEventArgs e)
         {
