@@ -14,10 +14,10 @@ test: all
 	$(RUN) xvfb-run -a dotnet test pac8014W.sln --no-build
 
 average: all
-	$(RUN) mono 002_i8014WReadAIAverageAllSlotCsharp/bin/Debug/net48/i8014WReadAIAverageAllSlotCsharp.exe
+	$(RUN) mono i8014WReadAIAverageAllSlotCsharp/bin/Debug/net48/i8014WReadAIAverageAllSlotCsharp.exe
 
 example: all
-	$(RUN) mono 003_pac8014WNet/example/bin/Debug/net48/example.exe
+	$(RUN) mono pac8014WNet/example/bin/Debug/net48/example.exe
 
 magicscan: all
-	$(RUN) mono 001_i8014WMagicScanNonBlockCsharp/bin/Debug/net48/i8014WMagicScanNonBlockCsharp.exe
+	$(RUN) mono i8014WMagicScanNonBlockCsharp/bin/Debug/net48/i8014WMagicScanNonBlockCsharp.exe
